@@ -1,0 +1,7 @@
+namespace Org.Welmevia.CookieBar2
+{
+    public interface IOnActionClickListener
+    {
+        void OnClick();
+    }
+}
