@@ -13,12 +13,12 @@ namespace Java.Interop {
 
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			var type = TypeManager.LookupTypeMapping (mappings, javaType);
+			var typeName = TypeManager.LookupTypeMapping (mappings, javaType);
 			// Unmapped Java names return null rather than throwing.
-			if (type == null) {
+			if (typeName == null) {
 				return null;
 			}
-			return Type.GetType (type);
+			return Type.GetType (typeName);
 		}
 
 		static Type lookup_org_welmevia_cookiebar2_package (string klass)
